@@ -1,0 +1,63 @@
+using System.Data;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting.BarCode;
+
+using Perfect.Inventory.Report.Report.DataSet;
+
+namespace Perfect.Inventory.Report.Report
+{
+    public partial class rptInventoryLedgersStock : XtraReport
+    {
+        public rptInventoryLedgersStock(DataTable dt,string id,string comment,string stockid,string stockname)
+        {
+            // This must run first, because it creates the parameters and the dataset that the code
+            // below fills.
+            InitializeComponent();
+
+
+            PrintingSystem.PreviewRibbonFormEx.RibbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Hide;//取消当前Page显示
+            PrintingSystem.PreviewRibbonFormEx.RibbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;//取消工具栏
+
+            if (dt != null && dt.Rows.Count != 0)
+            {
+                // Rows are merged into InventoryLedger, which the report binds to. With a null or
+                // empty table the report prints no detail rows.
+                dsInventoryLedger1.InventoryLedger.Merge(dt);
+            }
+
+            Constructor(id, comment, stockid, stockname);
+            DataSource();
+        }
+
+        private int IntColumn = 0;
+        private void Constructor(string id,string comment,string stockid,string stockname)
+        {
+            Perfect.ERP.REPORT _dt = new Perfect.ERP.REPORT();
+            _dt.Get(id, Perfect.ERP.SYS_OPTION.ReportLanguage);
+            Parameters["Title"].Value = _dt.Title;
+            Parameters["Comment"].Value = comment;
+            Parameters["CompanyName"].Value = Perfect.Net.Info.MyInfo.Company;
+            Parameters["CompanyAddress"].Value = Perfect.Net.Info.MyInfo.Address;
+            Parameters["CompanyTel"].Value = Perfect.Net.Info.MyInfo.Tel;
+            Parameters["CompanyFax"].Value = Perfect.Net.Info.MyInfo.Fax;
+            Parameters["StockID"].Value = stockid;
+            Parameters["StockName"].Value = stockname;
+            // The parameters are already filled here, so the preview does not prompt for them.
+            this.RequestParameters = false;
+        }
+
+        private void DataSource()
+        {
+           System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CreateSpecificCulture(Perfect.ERP.SYS_OPTION.ReportLocalization);
+           // This sets the UI culture for the whole application, not only for this report.
+           Perfect.Utils.Localization.CultureManager.ApplicationUICulture = culture;
+        }
+        private void cTextColumn_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            // The counter lives as long as the report instance and is never reset, so row numbers
+            // run on across groups and locations instead of restarting at 1.
+            IntColumn ++;
+            ((XRLabel)sender).Text = IntColumn.ToString();
+        }
+    }
+}
