@@ -1,6 +1,5 @@
 using System.Data;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.BarCode;
 
 using Perfect.Inventory.Report.Report.DataSet;
 

@@ -2,7 +2,6 @@ namespace Perfect.INVENTORY.San_Xuat
 {
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrinting.Drawing;
     using DevExpress.XtraReports.Parameters;
     using DevExpress.XtraReports.UI;
     using Perfect.Data.Helper;
