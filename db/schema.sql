@@ -1,0 +1,34 @@
+-- The database the reports read: the stored report titles, the transfers received that the
+-- transfer-inward summary reads, and the procedure that summary calls.
+
+CREATE TABLE IF NOT EXISTS REPORT (
+    REPORT_ID VARCHAR(50) NOT NULL,
+    LANGUAGE VARCHAR(10) NOT NULL,
+    TITLE VARCHAR(255) NOT NULL,
+    PRIMARY KEY (REPORT_ID, LANGUAGE)
+);
+
+-- One line of goods received by transfer into a stock.
+CREATE TABLE IF NOT EXISTS NHAP_LUAN_CHUYEN (
+    ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    NGAY DATE NOT NULL,
+    MA_KHO VARCHAR(50) NOT NULL,
+    MA_VTHH VARCHAR(50) NOT NULL,
+    XUATVAO_CHO VARCHAR(255),
+    TEN_DVSC VARCHAR(255),
+    TEN_VTHH VARCHAR(255),
+    PRODUCTFIXEDTHUC VARCHAR(255),
+    ProductNoteDescription VARCHAR(255),
+    DON_VI_TINH DECIMAL(18, 4),
+    SO_LUONG DECIMAL(18, 4)
+);
+
+DELIMITER //
+CREATE OR REPLACE PROCEDURE Report_TongHopNhapLuanChuyen(IN FromDate DATETIME, IN ToDate DATETIME, IN Stock VARCHAR(50), IN ProductId VARCHAR(50))
+BEGIN
+    SELECT XUATVAO_CHO, TEN_DVSC, TEN_VTHH, PRODUCTFIXEDTHUC, ProductNoteDescription, DON_VI_TINH, SO_LUONG
+    FROM NHAP_LUAN_CHUYEN
+    WHERE NGAY BETWEEN FromDate AND ToDate AND MA_KHO = Stock AND MA_VTHH = ProductId
+    ORDER BY ID;
+END //
+DELIMITER ;
