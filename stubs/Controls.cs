@@ -23,6 +23,24 @@ namespace DevExpress.XtraReports.UI
         public event PrintEventHandler BeforePrint;
         public event EventHandler AfterPrint;
 
+        /// <summary>
+        /// The controls printed inside this one, in order.
+        /// </summary>
+        internal virtual IEnumerable<XRControl> Children
+        {
+            get { return Controls; }
+        }
+
+        internal void OnBeforePrint()
+        {
+            BeforePrint?.Invoke(this, new PrintEventArgs());
+        }
+
+        internal void OnAfterPrint()
+        {
+            AfterPrint?.Invoke(this, EventArgs.Empty);
+        }
+
         void ISupportInitialize.BeginInit()
         {
         }
@@ -51,6 +69,11 @@ namespace DevExpress.XtraReports.UI
         public XRSummary Summary { get; set; }
 
         public event TextFormatEventHandler SummaryCalculated;
+
+        internal void OnSummaryCalculated(TextFormatEventArgs e)
+        {
+            SummaryCalculated?.Invoke(this, e);
+        }
     }
 
     public class XRTableCell : XRLabel
@@ -60,11 +83,21 @@ namespace DevExpress.XtraReports.UI
     public class XRTableRow : XRControl
     {
         public List<XRTableCell> Cells { get; } = new List<XRTableCell>();
+
+        internal override IEnumerable<XRControl> Children
+        {
+            get { return Cells; }
+        }
     }
 
     public class XRTable : XRControl
     {
         public List<XRTableRow> Rows { get; } = new List<XRTableRow>();
+
+        internal override IEnumerable<XRControl> Children
+        {
+            get { return Rows; }
+        }
     }
 
     public class XRPictureBox : XRControl
@@ -75,8 +108,19 @@ namespace DevExpress.XtraReports.UI
 
     public delegate void TextFormatEventHandler(object sender, TextFormatEventArgs e);
 
+    /// <summary>
+    /// A summary's value and the text it prints as; a handler may change the text.
+    /// </summary>
     public class TextFormatEventArgs : EventArgs
     {
+        public TextFormatEventArgs(string text, object value)
+        {
+            Text = text;
+            Value = value;
+        }
+
+        public string Text { get; set; }
+        public object Value { get; }
     }
 
     /// <summary>
@@ -91,7 +135,6 @@ namespace DevExpress.XtraReports.UI
 
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
-            PropertyName = propertyName;
             DataMember = dataMember;
             FormatString = formatString;
         }
@@ -99,11 +142,9 @@ namespace DevExpress.XtraReports.UI
         public XRBinding(Parameters.Parameter parameter, string propertyName, string formatString)
         {
             Parameter = parameter;
-            PropertyName = propertyName;
             FormatString = formatString;
         }
 
-        public string PropertyName { get; }
         public string DataMember { get; }
         public string FormatString { get; }
         public Parameters.Parameter Parameter { get; }
