@@ -426,6 +426,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellLineNumber.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(this.cellLineNumber, "azr");
             this.cellLineNumber.Weight = 0.11244377811094453;
+            this.cellLineNumber.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.LineNumber_BeforePrint);
             this.cellStockCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                         new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD_DETAIL.STOCK_CODE")});
             this.cellStockCode.Dpi = 254F;
@@ -780,7 +781,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellOrderNumberCaption.Weight = 0.11244377811094453;
             this.cellOrderNumber.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
             this.cellOrderNumber.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD.ORDER_NUMBER")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD_DETAIL.ORDER_NUMBER")});
             this.cellOrderNumber.Dpi = 254F;
             this.cellOrderNumber.Name = "bat";
             this.cellOrderNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 0, 0, 0, 254F);
@@ -798,7 +799,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellReferenceCaption.Weight = 0.18140929535232383;
             this.cellReference.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
             this.cellReference.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD.REFERENCE")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD_DETAIL.REFERENCE")});
             this.cellReference.Dpi = 254F;
             this.cellReference.Name = "bav";
             this.cellReference.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 5, 0, 0, 254F);
@@ -850,7 +851,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellSupplierCodeCaption.Weight = 0.10318799282816454;
             this.cellSupplierCode.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.cellSupplierCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD.SUPPLIER_CODE")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD_DETAIL.SUPPLIER_CODE")});
             this.cellSupplierCode.Dpi = 254F;
             this.cellSupplierCode.Name = "bba";
             this.cellSupplierCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 0, 0, 0, 254F);
@@ -868,7 +869,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellSupplierExtraCaption.Weight = 0.18140929535232383;
             this.cellSupplierExtra.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom)));
             this.cellSupplierExtra.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD.SUPPLIER_CODE")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "STOCK_INWARD_DETAIL.SUPPLIER_CODE")});
             this.cellSupplierExtra.Dpi = 254F;
             this.cellSupplierExtra.Name = "bbc";
             this.cellSupplierExtra.Padding = new DevExpress.XtraPrinting.PaddingInfo(10, 5, 0, 0, 254F);

@@ -11,6 +11,7 @@ namespace Perfect.Inventory.Report.Report.InwardList.DS
         {
             STOCK_INWARD_DETAIL.Columns.Add("ORDER_NUMBER", typeof(string));
             STOCK_INWARD_DETAIL.Columns.Add("SUPPLIER_CODE", typeof(string));
+            STOCK_INWARD_DETAIL.Columns.Add("REFERENCE", typeof(string));
             STOCK_INWARD_DETAIL.Columns.Add("LINE_NUMBER", typeof(int));
             STOCK_INWARD_DETAIL.Columns.Add("STOCK_CODE", typeof(string));
             STOCK_INWARD_DETAIL.Columns.Add("DESCRIPTION", typeof(string));
