@@ -1,4 +1,8 @@
 using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using DevExpress.XtraReports.UI;
 using MySqlConnector;
 using Perfect.Data.Helper;
 using Perfect.ERP;
@@ -47,6 +51,42 @@ namespace Perfect.Inventory.Report.Tests
                 }
                 connection.Open();
                 command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// A caller's table: one column for each name, typed by the first row's values.
+        /// </summary>
+        public static DataTable Table(string columns, params object[][] rows)
+        {
+            DataTable table = new DataTable("Rows");
+            string[] names = columns.Split(' ');
+            for (int i = 0; i < names.Length; i++)
+            {
+                table.Columns.Add(names[i], rows[0][i].GetType());
+            }
+            foreach (object[] row in rows)
+            {
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// Prints the report as a caller does and gives each printed line as its non-empty texts
+        /// joined by " | ".
+        /// </summary>
+        public static string[] Print(XtraReport report)
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                report.ExportToText(path);
+                return File.ReadAllLines(path).Select(line => string.Join(" | ", line.Split('\t').Where(text => text.Length > 0))).ToArray();
+            }
+            finally
+            {
+                File.Delete(path);
             }
         }
 
