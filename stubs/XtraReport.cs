@@ -41,8 +41,9 @@ namespace DevExpress.XtraReports.UI
         public void ExportToText(string path)
         {
             rows = SelectRows();
-            List<GroupBand[]> groups = Bands.OfType<GroupBand>().GroupBy(b => b.Level).OrderByDescending(g => g.Key)
-                .Select(g => new GroupBand[] { g.OfType<GroupHeaderBand>().FirstOrDefault(), g.OfType<GroupFooterBand>().FirstOrDefault() })
+            List<(GroupHeaderBand Header, GroupFooterBand Footer)> groups = Bands.OfType<GroupBand>().GroupBy(b => b.Level)
+                .OrderByDescending(g => g.Key)
+                .Select(g => (g.OfType<GroupHeaderBand>().FirstOrDefault(), g.OfType<GroupFooterBand>().FirstOrDefault()))
                 .ToList();
             List<string> lines = new List<string>();
             PrintBands<TopMarginBand>(lines, rows, true);
@@ -59,13 +60,13 @@ namespace DevExpress.XtraReports.UI
                     {
                         end++;
                     }
-                    PrintBand(groups[level][0], lines, rows.GetRange(i, end - i + 1), true);
+                    PrintBand(groups[level].Header, lines, rows.GetRange(i, end - i + 1), true);
                 }
                 PrintBands<DetailBand>(lines, rows.GetRange(i, 1), true);
                 int lastEnded = i + 1 < rows.Count ? FirstChangedGroup(groups, i + 1) : 0;
                 for (int level = groups.Count - 1; level >= lastEnded; level--)
                 {
-                    PrintBand(groups[level][1], lines, rows.GetRange(starts[level], i - starts[level] + 1), false);
+                    PrintBand(groups[level].Footer, lines, rows.GetRange(starts[level], i - starts[level] + 1), false);
                 }
             }
             PrintBands<ReportFooterBand>(lines, rows, false);
@@ -88,6 +89,7 @@ namespace DevExpress.XtraReports.UI
             }
             DataView view = new DataView(table, FilterString, string.Empty, DataViewRowState.CurrentRows);
             IEnumerable<DataRow> selected = view.Cast<DataRowView>().Select(v => v.Row);
+            // A constant first key keeps the filtered order, so that the group fields sort stably.
             IOrderedEnumerable<DataRow> sorted = selected.OrderBy(r => 0);
             foreach (GroupHeaderBand header in Bands.OfType<GroupHeaderBand>().OrderByDescending(h => h.Level))
             {
@@ -104,11 +106,11 @@ namespace DevExpress.XtraReports.UI
         /// The index of the outermost group that starts at row i: 0 at the first row, the number of
         /// groups where row i stays in all the groups of the row before it.
         /// </summary>
-        private int FirstChangedGroup(List<GroupBand[]> groups, int i)
+        private int FirstChangedGroup(List<(GroupHeaderBand Header, GroupFooterBand Footer)> groups, int i)
         {
             for (int level = 0; i > 0 && level < groups.Count; level++)
             {
-                GroupHeaderBand header = (GroupHeaderBand)groups[level][0];
+                GroupHeaderBand header = groups[level].Header;
                 if (header != null && header.GroupFields.Any(f => !Equals(ValueOf(rows[i], f.FieldName), ValueOf(rows[i - 1], f.FieldName))))
                 {
                     return level;
