@@ -41,6 +41,7 @@ namespace DevExpress.XtraReports.UI
         public void ExportToText(string path)
         {
             rows = SelectRows();
+            // One entry for each group level, the outermost group first.
             List<(GroupHeaderBand Header, GroupFooterBand Footer)> groups = Bands.OfType<GroupBand>().GroupBy(b => b.Level)
                 .OrderByDescending(g => g.Key)
                 .Select(g => (g.OfType<GroupHeaderBand>().FirstOrDefault(), g.OfType<GroupFooterBand>().FirstOrDefault()))
