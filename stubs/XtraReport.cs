@@ -50,22 +50,24 @@ namespace DevExpress.XtraReports.UI
             PrintBands<TopMarginBand>(lines, rows, true);
             PrintBands<ReportHeaderBand>(lines, rows, true);
             PrintBands<PageHeaderBand>(lines, rows, true);
+            // The outermost group that starts at each row; past the last row every group ends.
+            int[] firstChanged = Enumerable.Range(0, rows.Count + 1)
+                .Select(i => i == rows.Count ? 0 : FirstChangedGroup(groups, i)).ToArray();
             int[] starts = new int[groups.Count];
             for (int i = 0; i < rows.Count; i++)
             {
-                for (int level = FirstChangedGroup(groups, i); level < groups.Count; level++)
+                for (int level = firstChanged[i]; level < groups.Count; level++)
                 {
                     starts[level] = i;
                     int end = i;
-                    while (end + 1 < rows.Count && FirstChangedGroup(groups, end + 1) > level)
+                    while (firstChanged[end + 1] > level)
                     {
                         end++;
                     }
                     PrintBand(groups[level].Header, lines, rows.GetRange(i, end - i + 1), true);
                 }
                 PrintBands<DetailBand>(lines, rows.GetRange(i, 1), true);
-                int lastEnded = i + 1 < rows.Count ? FirstChangedGroup(groups, i + 1) : 0;
-                for (int level = groups.Count - 1; level >= lastEnded; level--)
+                for (int level = groups.Count - 1; level >= firstChanged[i + 1]; level--)
                 {
                     PrintBand(groups[level].Footer, lines, rows.GetRange(starts[level], i - starts[level] + 1), false);
                 }
