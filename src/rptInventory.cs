@@ -575,7 +575,7 @@ namespace Perfect.Inventory.Report {
             // 
             this.cellTotalReceived.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
             this.cellTotalReceived.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Inventory.QtyReceived")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Inventory.QtyIn")});
             this.cellTotalReceived.Name = "ceo";
             this.cellTotalReceived.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.cellTotalReceived.StylePriority.UseBorders = false;

@@ -40,7 +40,7 @@ namespace Perfect.Inventory.Report.Tests
                 "3 | I3 | Nut | 1 | 2.00 | 3.00 | 4.00",
                 "2 | 4",
                 "2 | 4",
-                "111 | 444",
+                "222 | 444",
                 "",
             }, TestApp.Print(report));
         }

@@ -40,7 +40,7 @@ namespace Perfect.Inventory.Report.Tests
 
             Assert.Contains("1 | I1 | Bolt | 10 | 20.00 | 30.00 | 40.00", lines);
             Assert.DoesNotContain(lines, line => line.Contains("Nut"));
-            Assert.Equal("10 | 40", lines[lines.Length - 2]);
+            Assert.Equal("20 | 40", lines[lines.Length - 2]);
         }
 
         [Fact]
