@@ -161,6 +161,8 @@ namespace Perfect.Inventory.Report.Report
             XRSummary summary8 = new XRSummary();
             XRSummary summary9 = new XRSummary();
             XRSummary summary10 = new XRSummary();
+            XRSummary summary11 = new XRSummary();
+            XRSummary summary12 = new XRSummary();
             this.Detail = new DetailBand();
             this.xrTable12 = new XRTable();
             this.xrTableRow15 = new XRTableRow();
@@ -642,6 +644,9 @@ namespace Perfect.Inventory.Report.Report
             this.tableCell3ich2.Padding = new PaddingInfo(5, 5, 0, 0, 254f);
             this.tableCell3ich2.StylePriority.UseFont = false;
             this.tableCell3ich2.StylePriority.UseTextAlignment = false;
+            summary11.IgnoreNullValues = true;
+            summary11.Running = SummaryRunning.Group;
+            this.tableCell3ich2.Summary = summary11;
             this.tableCell3ich2.Weight = 0.08512820512820513;
             this.ReportHeader.Dpi = 254f;
             this.ReportHeader.HeightF = 0f;
@@ -803,6 +808,9 @@ namespace Perfect.Inventory.Report.Report
             this.tableSumary5.Padding = new PaddingInfo(5, 5, 0, 0, 254f);
             this.tableSumary5.StylePriority.UseFont = false;
             this.tableSumary5.StylePriority.UseTextAlignment = false;
+            summary12.IgnoreNullValues = true;
+            summary12.Running = SummaryRunning.Group;
+            this.tableSumary5.Summary = summary12;
             this.tableSumary5.Weight = 0.08512820512820513;
             base.Bands.AddRange(new Band[] { this.Detail, this.PageHeader, this.PageFooter, this.GroupHeaderKeeader, this.GroupFooterKeeader, this.ReportHeader, this.ReportFooter, this.TopMargin, this.BottomMargin, this.GroupHeaderInfo, this.GroupFooterInfo });
             base.DataMember = "INVENTORY_DETAIL_SUMMARY";
