@@ -581,7 +581,7 @@ namespace Perfect.Inventory.Report {
             this.cellTotalReceived.StylePriority.UseBorders = false;
             this.cellTotalReceived.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(xrSummary2, "xrSummary2");
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellTotalReceived.Summary = xrSummary2;
             resources.ApplyResources(this.cellTotalReceived, "ceo");
             this.cellTotalReceived.Weight = 0.10460251046025104D;
@@ -609,7 +609,7 @@ namespace Perfect.Inventory.Report {
             this.cellTotalOnHand.StylePriority.UseBorders = false;
             this.cellTotalOnHand.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(xrSummary4, "xrSummary4");
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellTotalOnHand.Summary = xrSummary4;
             resources.ApplyResources(this.cellTotalOnHand, "cep");
             this.cellTotalOnHand.Weight = 0.17387264576250872D;

@@ -684,7 +684,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellGrandTotalQuantity.StylePriority.UseBorders = false;
             this.cellGrandTotalQuantity.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(xrSummary1, "xrSummary1");
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellGrandTotalQuantity.Summary = xrSummary1;
             resources.ApplyResources(this.cellGrandTotalQuantity, "bbw");
             this.cellGrandTotalQuantity.Weight = 0.12256371814092962;
@@ -703,7 +703,7 @@ namespace Perfect.Inventory.Report.Report {
             this.cellGrandTotalAmount.StylePriority.UseBorders = false;
             this.cellGrandTotalAmount.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(xrSummary2, "xrSummary2");
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.cellGrandTotalAmount.Summary = xrSummary2;
             resources.ApplyResources(this.cellGrandTotalAmount, "bby");
             this.cellGrandTotalAmount.Weight = 0.12443772010479137;
