@@ -36,10 +36,12 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>
         /// Prints the report into a text file, one line per printed band: the texts of its labels
-        /// and table cells, nested ones included, joined by a tab. The whole text is one page.
+        /// and table cells, nested ones included, joined by a tab. The whole text is one page. Each
+        /// call builds the document anew and first raises the report's own BeforePrint.
         /// </summary>
         public void ExportToText(string path)
         {
+            OnBeforePrint();
             rows = SelectRows();
             // One entry for each group level, the outermost group first.
             List<(GroupHeaderBand Header, GroupFooterBand Footer)> groups = Bands.OfType<GroupBand>().GroupBy(b => b.Level)
