@@ -1077,6 +1077,7 @@ namespace Perfect.Inventory.Report {
             this.paramFromDate,
             this.paramReportFilterInfo});
             this.Version = "15.1";
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptInventory_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.tblDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblColumnHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblTotal)).EndInit();
@@ -1130,14 +1131,18 @@ namespace Perfect.Inventory.Report {
         }
         /// <summary>
         /// Counter behind the "No" column; it grows by one each time a detail row prints and is
-        /// never reset here, so it runs on across warehouse groups and starts at zero only for a
-        /// new instance.
+        /// not reset per group, so it runs on across warehouse groups. Each new document starts
+        /// it again at zero.
         /// </summary>
         int rowNumber = 0;
         private void cellNo_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             // Incremented before being shown, so the first printed row reads 1, not 0.
             rowNumber++;
             ((XRLabel)sender).Text = rowNumber.ToString();
+        }
+
+        private void rptInventory_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+            rowNumber = 0;
         }
 
         private void cellTotalOnHand_AfterPrint(object sender, System.EventArgs e) {

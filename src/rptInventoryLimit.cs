@@ -989,6 +989,7 @@ namespace Perfect.Inventory.Report
             this.rptStockName,
             this.rptRemark});
             this.Version = "9.3";
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptInventoryLimit_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrTableDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTableHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTableReportTotal)).EndInit();
@@ -1044,11 +1045,15 @@ namespace Perfect.Inventory.Report
         /// </summary>
         private void xrlblRow_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // The counter is never reset, so numbering runs on across groups rather than
-            // restarting per group. It would also continue from the last value if the document
-            // were built again on the same instance.
+            // The counter is not reset per group, so numbering runs on across groups rather than
+            // restarting per group; each new document starts it again.
             rowIndex++;
             ((XRLabel)sender).Text = rowIndex.ToString();
+        }
+
+        private void rptInventoryLimit_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            rowIndex = 0;
         }
 
         private void GroupHeader1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)

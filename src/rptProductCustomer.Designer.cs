@@ -137,6 +137,7 @@ namespace Perfect.Inventory.Report
             this.p_Tel,
             this.p_Fax,
             this.p_FilterString});
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptProductCustomer_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.dsCUSTOMERPRODUCT)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();

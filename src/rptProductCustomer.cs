@@ -75,10 +75,14 @@ namespace Perfect.Inventory.Report
         /// </summary>
         private void cellNo_BeforePrint(object sender, PrintEventArgs e)
         {
-            // Increments once per printed cell, so the numbers follow print order. The counter is
-            // a field, so it continues for the life of this report instance.
+            // Increments once per printed cell, so the numbers follow print order. Each new
+            // document starts the counter again.
             _print++;
             (sender as XRLabel).Text = _print.ToString();
+        }
+        private void rptProductCustomer_BeforePrint(object sender, PrintEventArgs e)
+        {
+            _print = 0;
         }
         private void xrLblVATPer3_AfterPrint(object sender, EventArgs e)
         {

@@ -7,7 +7,8 @@ namespace Perfect.Inventory.Report.Tests
 {
     /// <summary>
     /// Each report built as its caller builds it and printed: its rows sorted into their groups and
-    /// numbered in print order, its header, and its group and report totals.
+    /// numbered in print order, its header, and its group and report totals; printed again, the
+    /// same.
     /// </summary>
     public class ReportTests
     {
@@ -23,6 +24,8 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "W2", "I3", "Nut", 1m, 2m, 3m, 4m },
                 new object[] { "W1", "I1", "Bolt", 10m, 20m, 30m, 40m },
                 new object[] { "W1", "I2", "Screw", 100m, 200m, 300m, 400m }), "Stock count", "March", "");
+
+            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -42,7 +45,8 @@ namespace Perfect.Inventory.Report.Tests
                 "2 | 4",
                 "222 | 444",
                 "",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         [Fact]
@@ -53,6 +57,8 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "a1", "b1", "c1", 1m, 2m, 3m, 4m, 5m, "G2", "x1" },
                 new object[] { "a2", "b2", "c2", 10m, 20m, 30m, 40m, 50m, "G1", "x2" },
                 new object[] { "a3", "b3", "c3", 100m, 200m, 300m, 400m, 500m, "G1", "x3" }), "S1", "Main stock");
+
+            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -66,7 +72,8 @@ namespace Perfect.Inventory.Report.Tests
                 "3 | a1 | b1 | c1 | 1 | 2 | 3.00 | 4.00 | 5.00",
                 "3 | 4 | 5",
                 "333 | 444 | 555",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         [Fact]
@@ -76,12 +83,15 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "C1", "Corner shop", "P1", "Bolt", "pc", 10m },
                 new object[] { "C2", "Hardware Ltd", "P2", "Nut", "kg", 5m }), "Customers", "March", "");
 
+            string[] printed = TestApp.Print(report);
+
             Assert.Equal(new[]
             {
                 "ACME TRADING | 1 Harbour Road | 555-0100 | 555-0101 | CUSTOMERS | March",
                 "1 | C1 | Corner shop | P1 | Bolt | pc | 10.00",
                 "2 | C2 | Hardware Ltd | P2 | Nut | kg | 5.00",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         [Fact]
@@ -92,6 +102,8 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "d1", "e1", "f1", 1m, 2m, 3m, "L1", "g1", "K2", "second key" },
                 new object[] { "d2", "e2", "f2", 10m, 20m, 30m, "L1", "g2", "K1", "first key" },
                 new object[] { "d3", "e3", "f3", 100m, 200m, 300m, "L2", "g3", "K1", "first key" }), "TEST_LEDGER", "March", "S1", "Main stock");
+
+            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -110,7 +122,8 @@ namespace Perfect.Inventory.Report.Tests
                 "1 | 2 | 0 | 0 | 0 | 0 | 0 | 0 | 0 | 3",
                 "",
                 "",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         [Fact]
@@ -120,6 +133,8 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "Nut", "I2", "Store A", 1m, 2m, 3m, 4m, 5m },
                 new object[] { "Bolt", "I1", "Store A", 10m, 20m, 30m, 40m, 50m },
                 new object[] { "Bolt", "I1", "Store B", 100m, 200m, 300m, 400m, 500m }), "TEST_QUANTITY", "Quantities", "March", "");
+
+            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -138,7 +153,8 @@ namespace Perfect.Inventory.Report.Tests
                 "",
                 "",
                 "",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         [Fact]
@@ -148,6 +164,8 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "Warehouse B", "WB", "I1", 1, 1m, 2m, 3m },
                 new object[] { "Warehouse A", "WA", "I2", 2, 10m, 20m, 30m },
                 new object[] { "Warehouse A", "WA", "I3", 3, 100m, 200m, 300m }), "TEST_QUANTITY_DATE", "Quantities", "1 to 31 March", "");
+
+            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -166,7 +184,8 @@ namespace Perfect.Inventory.Report.Tests
                 "",
                 "",
                 "",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         [Fact]
@@ -176,6 +195,8 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "O2", "S1", "R2", 9, "I1", "Bolt", "pc", 1m, 2m, 3m },
                 new object[] { "O1", "S2", "R1", 9, "I2", "Nut", "pc", 10m, 20m, 30m },
                 new object[] { "O1", "S1", "R1", 9, "I3", "Screw", "pc", 100m, 200m, 300m }), "TEST_INWARD", "Inward", "March");
+
+            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -198,7 +219,8 @@ namespace Perfect.Inventory.Report.Tests
                 "111 | 333",
                 "",
                 "",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
 
         /// <summary>
@@ -221,6 +243,8 @@ namespace Perfect.Inventory.Report.Tests
 
             rptTransferInward report = new rptTransferInward("TEST_TRANSFER", "March", "TEST_S1", "Main stock", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "P1");
 
+            string[] printed = TestApp.Print(report);
+
             Assert.Equal(new[]
             {
                 "Main stock | March | Nhap luan chuyen | 555-0101 | 555-0100 | 1 Harbour Road | Acme Trading",
@@ -232,7 +256,8 @@ namespace Perfect.Inventory.Report.Tests
                 "3 | Bolt | first | 1 | 7",
                 "",
                 "",
-            }, TestApp.Print(report));
+            }, printed);
+            Assert.Equal(printed, TestApp.Print(report));
         }
     }
 }

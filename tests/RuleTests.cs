@@ -6,8 +6,8 @@ using Xunit;
 namespace Perfect.Inventory.Report.Tests
 {
     /// <summary>
-    /// The rules that the reports share: the title, the filter, an empty table, the row numbers
-    /// and the report culture.
+    /// The rules that the reports share: the title, the filter, an empty table and the report
+    /// culture.
     /// </summary>
     public class RuleTests
     {
@@ -50,20 +50,6 @@ namespace Perfect.Inventory.Report.Tests
 
             Assert.Equal(header, TestApp.Print(new rptProductCustomer(0, "TEST_CUSTOMER", null, "Customers", "March", "")));
             Assert.Equal(header, TestApp.Print(new rptProductCustomer(0, "TEST_CUSTOMER", new DataTable(), "Customers", "March", "")));
-        }
-
-        [Fact]
-        public void RowNumbersKeepCountingWhenTheSameReportIsPrintedAgain()
-        {
-            rptInwardListDetail report = new rptInwardListDetail(TestApp.Table("ORDER_NUMBER SUPPLIER_CODE STOCK_CODE",
-                new object[] { "O1", "S1", "I1" },
-                new object[] { "O1", "S1", "I2" }), "TEST_INWARD", "Inward", "March");
-
-            TestApp.Print(report);
-            string[] again = TestApp.Print(report);
-
-            Assert.Contains("3 | I1", again);
-            Assert.Contains("4 | I2", again);
         }
 
         [Fact]

@@ -1215,6 +1215,7 @@ namespace Perfect.Inventory.Report.Report
             this.paramStockID,
             this.paramStockName});
             this.Version = "9.3";
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptInventoryLedgersStock_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.tblDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblHeader7Caption)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblHeader8Sub)).EndInit();

@@ -53,10 +53,15 @@ namespace Perfect.Inventory.Report.Report
         }
         private void cTextColumn_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // The counter lives as long as the report instance and is never reset, so row numbers
-            // run on across groups and locations instead of restarting at 1.
+            // The counter is not reset per group, so row numbers run on across groups and
+            // locations instead of restarting at 1; each new document starts it again.
             IntColumn ++;
             ((XRLabel)sender).Text = IntColumn.ToString();
+        }
+
+        private void rptInventoryLedgersStock_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            IntColumn = 0;
         }
     }
 }

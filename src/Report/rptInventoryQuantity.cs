@@ -105,8 +105,8 @@ namespace Perfect.Inventory.Report.Report
         private XRTableCell tableSumary5;
 
         /// <summary>
-        /// Running row number shown in the first detail column. It starts at 0 and only ever
-        /// increases.
+        /// Running row number shown in the first detail column. It starts at 0 for each new
+        /// document and increases with each row.
         /// </summary>
         private int rowNumber;
 
@@ -824,6 +824,7 @@ namespace Perfect.Inventory.Report.Report
             base.ReportUnit = ReportUnit.TenthsOfAMillimeter;
             base.SnapGridSize = 31.75f;
             base.Version = "14.1";
+            base.BeforePrint += new PrintEventHandler(this.rptInventoryQuantity_BeforePrint);
             ((ISupportInitialize) this.xrTable12).EndInit();
             ((ISupportInitialize) this.xrTable1).EndInit();
             ((ISupportInitialize) this.tableKeeader).EndInit();
@@ -871,10 +872,15 @@ namespace Perfect.Inventory.Report.Report
         /// </summary>
         private void xrTableCell64_BeforePrint(object sender, PrintEventArgs e)
         {
-            // The counter is never reset in this class, so numbering continues across item and
-            // store groups instead of restarting at 1 in each group.
+            // The counter is not reset per group, so numbering continues across item and store
+            // groups instead of restarting at 1 in each group.
             this.rowNumber++;
             ((XRLabel) sender).Text = this.rowNumber.ToString();
+        }
+
+        private void rptInventoryQuantity_BeforePrint(object sender, PrintEventArgs e)
+        {
+            this.rowNumber = 0;
         }
     }
 }

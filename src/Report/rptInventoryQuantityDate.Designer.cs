@@ -1006,6 +1006,7 @@ namespace Perfect.Inventory.Report.Report
         	this.ReportUnit = DevExpress.XtraReports.UI.ReportUnit.TenthsOfAMillimeter;
         	this.SnapGridSize = 31.75F;
         	this.Version = "11";
+        	this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptInventoryQuantityDate_BeforePrint);
         	((System.ComponentModel.ISupportInitialize)(this.Table_Detail)).EndInit();
         	((System.ComponentModel.ISupportInitialize)(this.Table_TopMargin)).EndInit();
         	((System.ComponentModel.ISupportInitialize)(this.Table_GroupHeader1)).EndInit();

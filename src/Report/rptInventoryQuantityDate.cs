@@ -60,13 +60,17 @@ namespace Perfect.Inventory.Report.Report {
         private void aft_summaryCalculated(object sender, DevExpress.XtraReports.UI.TextFormatEventArgs e) {
         }
         /// <summary>
-        /// Numbers each detail row as it prints. rowNo is never reset, so numbering runs on across
-        /// warehouse groups, and a second render of the same instance continues from the last
-        /// value. The cast to XRLabel holds because XRTableCell derives from XRLabel.
+        /// Numbers each detail row as it prints. rowNo is not reset per group, so numbering runs on
+        /// across warehouse groups; each new render starts it again. The cast to XRLabel holds
+        /// because XRTableCell derives from XRLabel.
         /// </summary>
         private void aft_row_print(object sender, System.Drawing.Printing.PrintEventArgs e) {
 			rowNo++;
 			((XRLabel)sender).Text = rowNo.ToString();
+        }
+
+        private void rptInventoryQuantityDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+			rowNo = 0;
         }
         #endregion
     }

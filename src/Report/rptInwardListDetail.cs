@@ -253,12 +253,16 @@ namespace Perfect.Inventory.Report.Report {
         }
 
         /// <summary>
-        /// The counter is never reset in this class, so numbering runs on across groups. It also
-        /// continues if the document is created again with the same instance.
+        /// The counter is not reset per group, so numbering runs on across groups. Each new
+        /// document starts it again.
         /// </summary>
         private void LineNumber_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             this.lineNumber += 1;
             ((XRLabel)(sender)).Text = this.lineNumber.ToString();
+        }
+        
+        private void rptInwardListDetail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+            this.lineNumber = 0;
         }
         
         /// <summary>
@@ -1043,6 +1047,7 @@ namespace Perfect.Inventory.Report.Report {
             this.ReportUnit = DevExpress.XtraReports.UI.ReportUnit.TenthsOfAMillimeter;
             this.SnapGridSize = 31.75F;
             this.Version = "9.3";
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptInwardListDetail_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.tblDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblColumnHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblGrandTotal)).EndInit();

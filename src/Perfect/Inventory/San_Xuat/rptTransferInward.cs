@@ -116,11 +116,15 @@ namespace Perfect.INVENTORY.San_Xuat
         /// </summary>
         private void BindFormulaControls(object sender, PrintEventArgs e)
         {
-            // Row number counts every detail row printed since the report was built and is never
-            // reset, so numbering runs on across groups; generating the document a second time
-            // continues from the last value instead of restarting at 1.
+            // Row number counts every detail row printed in this document and is not reset per
+            // group, so numbering runs on across groups.
             this.RowStt++;
             ((XRLabel) sender).Text = this.RowStt.ToString();
+        }
+
+        private void rptTransferInward_BeforePrint(object sender, PrintEventArgs e)
+        {
+            this.RowStt = 0;
         }
 
         protected override void Dispose(bool disposing)
@@ -438,6 +442,7 @@ namespace Perfect.INVENTORY.San_Xuat
             this.Margins = new Margins(20, 20, 20, 20);
             this.Parameters.AddRange(new Parameter[] { this.prmStatement, this.prmQuarter, this.prmCompany, this.prmAddress, this.prmFax, this.prmTel, this.prmStockName });
             this.Version = "10.1";
+            this.BeforePrint += new PrintEventHandler(this.rptTransferInward_BeforePrint);
             ((ISupportInitialize) this.xrTable2).EndInit();
             ((ISupportInitialize) this.xrTable3).EndInit();
             ((ISupportInitialize) this.xrTable5).EndInit();
