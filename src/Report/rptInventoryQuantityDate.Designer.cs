@@ -607,7 +607,7 @@ namespace Perfect.Inventory.Report.Report
         	// 
         	this.TableCell92.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
         	this.TableCell92.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-			new DevExpress.XtraReports.UI.XRBinding("Text", null, "INVENTORY_LEDGER.WAREHOUSE_FROM_CODE")});
+			new DevExpress.XtraReports.UI.XRBinding("Text", null, "INVENTORY_LEDGER.WAREHOUSE_FROM_NAME")});
         	this.TableCell92.Dpi = 254F;
         	resources.ApplyResources(this.TableCell92, "TableCell92");
         	this.TableCell92.Name = "TableCell92";
