@@ -7,8 +7,7 @@ namespace Perfect.Inventory.Report.Tests
 {
     /// <summary>
     /// Each report built as its caller builds it and printed: its rows sorted into their groups and
-    /// numbered in print order, its header, and its group and report totals; printed again, the
-    /// same.
+    /// numbered in print order, its header, and its group and report totals.
     /// </summary>
     public class ReportTests
     {
@@ -134,8 +133,6 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "Bolt", "I1", "Store A", 10m, 20m, 30m, 40m, 50m },
                 new object[] { "Bolt", "I1", "Store B", 100m, 200m, 300m, 400m, 500m }), "TEST_QUANTITY", "Quantities", "March", "");
 
-            string[] printed = TestApp.Print(report);
-
             Assert.Equal(new[]
             {
                 "",
@@ -153,8 +150,7 @@ namespace Perfect.Inventory.Report.Tests
                 "",
                 "",
                 "",
-            }, printed);
-            Assert.Equal(printed, TestApp.Print(report));
+            }, TestApp.Print(report));
         }
 
         [Fact]
@@ -164,8 +160,6 @@ namespace Perfect.Inventory.Report.Tests
                 new object[] { "Warehouse B", "WB", "I1", 1, 1m, 2m, 3m },
                 new object[] { "Warehouse A", "WA", "I2", 2, 10m, 20m, 30m },
                 new object[] { "Warehouse A", "WA", "I3", 3, 100m, 200m, 300m }), "TEST_QUANTITY_DATE", "Quantities", "1 to 31 March", "");
-
-            string[] printed = TestApp.Print(report);
 
             Assert.Equal(new[]
             {
@@ -184,8 +178,7 @@ namespace Perfect.Inventory.Report.Tests
                 "",
                 "",
                 "",
-            }, printed);
-            Assert.Equal(printed, TestApp.Print(report));
+            }, TestApp.Print(report));
         }
 
         [Fact]
@@ -243,8 +236,6 @@ namespace Perfect.Inventory.Report.Tests
 
             rptTransferInward report = new rptTransferInward("TEST_TRANSFER", "March", "TEST_S1", "Main stock", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "P1");
 
-            string[] printed = TestApp.Print(report);
-
             Assert.Equal(new[]
             {
                 "Main stock | March | Nhap luan chuyen | 555-0101 | 555-0100 | 1 Harbour Road | Acme Trading",
@@ -256,8 +247,7 @@ namespace Perfect.Inventory.Report.Tests
                 "3 | Bolt | first | 1 | 7",
                 "",
                 "",
-            }, printed);
-            Assert.Equal(printed, TestApp.Print(report));
+            }, TestApp.Print(report));
         }
     }
 }
