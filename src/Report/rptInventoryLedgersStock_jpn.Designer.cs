@@ -1199,7 +1199,7 @@ namespace Perfect.Inventory.Report.Report
             this.ReportFooter,
             this.GroupHeader2});
             this.DataMember = "InventoryLedger";
-            base.DataSource = this.dsInventoryLedger1;
+            this.DataSource = this.dsInventoryLedger1;
             this.Landscape = true;
             this.Margins = new System.Drawing.Printing.Margins(50, 27, 50, 50);
             this.PageHeight = 827;

@@ -24,16 +24,16 @@ namespace Perfect.Inventory.Report.Report
                 dsInventoryLedger1.InventoryLedger.Merge(dt);
             }
 
-            Constructor(id, comment, stockid, stockname);
-            DataSource();
+            SetParameters(id, comment, stockid, stockname);
+            ApplyReportCulture();
         }
 
-        private int IntColumn = 0;
-        private void Constructor(string id,string comment,string stockid,string stockname)
+        private int rowNumber = 0;
+        private void SetParameters(string id,string comment,string stockid,string stockname)
         {
-            Perfect.ERP.REPORT _dt = new Perfect.ERP.REPORT();
-            _dt.Get(id, Perfect.ERP.SYS_OPTION.ReportLanguage);
-            Parameters["Title"].Value = _dt.Title;
+            Perfect.ERP.REPORT report = new Perfect.ERP.REPORT();
+            report.Get(id, Perfect.ERP.SYS_OPTION.ReportLanguage);
+            Parameters["Title"].Value = report.Title;
             Parameters["Comment"].Value = comment;
             Parameters["CompanyName"].Value = Perfect.Net.Info.MyInfo.Company;
             Parameters["CompanyAddress"].Value = Perfect.Net.Info.MyInfo.Address;
@@ -45,7 +45,7 @@ namespace Perfect.Inventory.Report.Report
             this.RequestParameters = false;
         }
 
-        private void DataSource()
+        private void ApplyReportCulture()
         {
            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CreateSpecificCulture(Perfect.ERP.SYS_OPTION.ReportLocalization);
            // This sets the UI culture for the whole application, not only for this report.
@@ -55,13 +55,13 @@ namespace Perfect.Inventory.Report.Report
         {
             // The counter is not reset per group, so row numbers run on across groups and
             // locations instead of restarting at 1; each new document starts it again.
-            IntColumn ++;
-            ((XRLabel)sender).Text = IntColumn.ToString();
+            rowNumber ++;
+            ((XRLabel)sender).Text = rowNumber.ToString();
         }
 
         private void rptInventoryLedgersStock_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            IntColumn = 0;
+            rowNumber = 0;
         }
     }
 }
