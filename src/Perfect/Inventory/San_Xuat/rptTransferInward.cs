@@ -82,15 +82,15 @@ namespace Perfect.INVENTORY.San_Xuat
         public rptTransferInward(string ID, string comment, string stock, string stockName, DateTime fromDate, DateTime toDate, string productId)
         {
             this.InitializeComponent();
-            base.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ShowPageHeadersMode = ShowPageHeadersMode.Show;
-            base.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ToolbarLocation = RibbonQuickAccessToolbarLocation.Hidden;
+            this.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ShowPageHeadersMode = ShowPageHeadersMode.Show;
+            this.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ToolbarLocation = RibbonQuickAccessToolbarLocation.Hidden;
             // The connection string must be set before Fill, or the adapter would query with its
             // designer default.
             this.report_TongHopNhapLuanChuyenTableAdapter1.Connection.ConnectionString = SqlHelper.ConnectString;
             // Fill runs in the constructor, so the rows are fixed when the report is created; the
             // date range, stock and product filters cannot change afterwards without building a
             // new report.
-            this.report_TongHopNhapLuanChuyenTableAdapter1.Fill(this.dsTongHopNhapLuanChuyen1.Report_TongHopNhapLuanChuyen, new DateTime?(fromDate), new DateTime?(toDate), stock, productId);
+            this.report_TongHopNhapLuanChuyenTableAdapter1.Fill(this.dsTongHopNhapLuanChuyen1.Report_TongHopNhapLuanChuyen, fromDate, toDate, stock, productId);
             REPORT report = new REPORT();
             report.Get(ID, SYS_OPTION.Language);
             // Parameter names are looked up by string and must match the Name given to each
@@ -114,7 +114,7 @@ namespace Perfect.INVENTORY.San_Xuat
         /// <summary>
         /// Writes the running row number into the first detail cell just before it prints.
         /// </summary>
-        private void BindFormulaControls(object sender, PrintEventArgs e)
+        private void xrTableCell1_BeforePrint(object sender, PrintEventArgs e)
         {
             // Row number counts every detail row printed in this document and is not reset per
             // group, so numbering runs on across groups.
@@ -200,7 +200,7 @@ namespace Perfect.INVENTORY.San_Xuat
             ((ISupportInitialize) this.dsTongHopNhapLuanChuyen1).BeginInit();
             ((ISupportInitialize) this).BeginInit();
             this.Detail.Controls.AddRange(new XRControl[] { this.xrTable2 });
-            this.Detail.Height = 0x19;
+            this.Detail.Height = 25;
             this.Detail.Name = "Detail";
             this.Detail.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
             manager.ApplyResources(this.Detail, "Detail");
@@ -217,7 +217,7 @@ namespace Perfect.INVENTORY.San_Xuat
             this.xrTableCell1.Name = "xrTableCell1";
             this.xrTableCell1.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
             this.xrTableCell1.Weight = 0.056;
-            this.xrTableCell1.BeforePrint += new PrintEventHandler(this.BindFormulaControls);
+            this.xrTableCell1.BeforePrint += new PrintEventHandler(this.xrTableCell1_BeforePrint);
             this.xrTableCell2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Report_TongHopNhapLuanChuyen.TEN_VTHH", string.Empty) });
             this.xrTableCell2.Name = "xrTableCell2";
             this.xrTableCell2.Padding = new PaddingInfo(10, 0, 0, 0, 100f);
@@ -345,7 +345,7 @@ namespace Perfect.INVENTORY.San_Xuat
             this.lbStockName.Name = "lbStockName";
             this.lbStockName.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
             this.lbStockName.StylePriority.UseTextAlignment = false;
-            this.PageFooter.Height = 0xab;
+            this.PageFooter.Height = 171;
             this.PageFooter.Name = "PageFooter";
             this.PageFooter.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
             manager.ApplyResources(this.PageFooter, "PageFooter");
@@ -406,7 +406,7 @@ namespace Perfect.INVENTORY.San_Xuat
             manager.ApplyResources(this.xrTableCell34, "xrTableCell34");
             this.xrTableCell34.Weight = 0.856;
             this.ReportFooter.Controls.AddRange(new XRControl[] { this.xrLabel4, this.xrLabel5, this.xrLabel6, this.xrLabel7, this.xrLabel8, this.xrLabel3, this.xrLabel2 });
-            this.ReportFooter.Height = 0x74;
+            this.ReportFooter.Height = 116;
             this.ReportFooter.Name = "ReportFooter";
             manager.ApplyResources(this.xrLabel4, "xrLabel4");
             this.xrLabel4.Name = "xrLabel4";
@@ -433,7 +433,7 @@ namespace Perfect.INVENTORY.San_Xuat
             this.dsTongHopNhapLuanChuyen1.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.report_TongHopNhapLuanChuyenTableAdapter1.ClearBeforeFill = true;
             this.ReportHeader.Controls.AddRange(new XRControl[] { this.xrTable3, this.lbStockName, this.lblCompany, this.lbStatement, this.lblQuarter, this.xrLabel17, this.xrLabel1, this.lbTel, this.xrLabel12, this.lbFrom, this.lblSCQ });
-            this.ReportHeader.Height = 0xd9;
+            this.ReportHeader.Height = 217;
             this.ReportHeader.Name = "ReportHeader";
             this.Bands.AddRange(new Band[] { this.Detail, this.PageHeader, this.PageFooter, this.GroupHeader1, this.ReportFooter, this.ReportHeader });
             this.DataAdapter = this.report_TongHopNhapLuanChuyenTableAdapter1;
