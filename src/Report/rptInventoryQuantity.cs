@@ -120,8 +120,8 @@ namespace Perfect.Inventory.Report.Report
             this.InitializeComponent();
             // These calls reach into the ribbon preview form so that page tabs show and the quick
             // access toolbar is hidden.
-            base.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
-            base.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
+            this.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
+            this.PrintingSystem.PreviewRibbonFormEx.RibbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
             if ((dt != null) && (dt.Rows.Count != 0))
             {
                 // Merge copies rows into the typed INVENTORY_DETAIL_SUMMARY table. Columns match
@@ -151,7 +151,7 @@ namespace Perfect.Inventory.Report.Report
         private void InitializeComponent()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(rptInventoryQuantity));
-            XRSummary summary = new XRSummary();
+            XRSummary summary1 = new XRSummary();
             XRSummary summary2 = new XRSummary();
             XRSummary summary3 = new XRSummary();
             XRSummary summary4 = new XRSummary();
@@ -588,10 +588,10 @@ namespace Perfect.Inventory.Report.Report
             this.tableCell41.Padding = new PaddingInfo(5, 5, 0, 0, 254f);
             this.tableCell41.StylePriority.UseFont = false;
             this.tableCell41.StylePriority.UseTextAlignment = false;
-            manager.ApplyResources(summary, "tableCell41.Summary");
-            summary.IgnoreNullValues = true;
-            summary.Running = SummaryRunning.Group;
-            this.tableCell41.Summary = summary;
+            manager.ApplyResources(summary1, "tableCell41.Summary");
+            summary1.IgnoreNullValues = true;
+            summary1.Running = SummaryRunning.Group;
+            this.tableCell41.Summary = summary1;
             this.tableCell41.Weight = 0.08615384615384615;
             this.tableCell33.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "INVENTORY_DETAIL_SUMMARY.QUANTITY_THEORY") });
             this.tableCell33.Dpi = 254f;
@@ -812,19 +812,19 @@ namespace Perfect.Inventory.Report.Report
             summary12.Running = SummaryRunning.Group;
             this.tableSummary5.Summary = summary12;
             this.tableSummary5.Weight = 0.08512820512820513;
-            base.Bands.AddRange(new Band[] { this.Detail, this.PageHeader, this.PageFooter, this.GroupHeaderItem, this.GroupFooterItem, this.ReportHeader, this.ReportFooter, this.TopMargin, this.BottomMargin, this.GroupHeaderInfo, this.GroupFooterInfo });
-            base.DataMember = "INVENTORY_DETAIL_SUMMARY";
-            base.DataSource = this.dsInventorySummary1;
+            this.Bands.AddRange(new Band[] { this.Detail, this.PageHeader, this.PageFooter, this.GroupHeaderItem, this.GroupFooterItem, this.ReportHeader, this.ReportFooter, this.TopMargin, this.BottomMargin, this.GroupHeaderInfo, this.GroupFooterInfo });
+            this.DataMember = "INVENTORY_DETAIL_SUMMARY";
+            this.DataSource = this.dsInventorySummary1;
             this.Dpi = 254f;
-            base.Margins = new Margins(99, 99, 50, 50);
-            base.PageHeight = 2969;
-            base.PageWidth = 2101;
-            base.PaperKind = PaperKind.A4;
-            base.Parameters.AddRange(new Parameter[] { this.prmCompanyName, this.prmAddress, this.prmInfoGSTNo, this.prmAccountingCompanyName, this.prmFax, this.prmTel, this.prmComment, this.prmCaption });
-            base.ReportUnit = ReportUnit.TenthsOfAMillimeter;
-            base.SnapGridSize = 31.75f;
-            base.Version = "14.1";
-            base.BeforePrint += new PrintEventHandler(this.rptInventoryQuantity_BeforePrint);
+            this.Margins = new Margins(99, 99, 50, 50);
+            this.PageHeight = 2969;
+            this.PageWidth = 2101;
+            this.PaperKind = PaperKind.A4;
+            this.Parameters.AddRange(new Parameter[] { this.prmCompanyName, this.prmAddress, this.prmInfoGSTNo, this.prmAccountingCompanyName, this.prmFax, this.prmTel, this.prmComment, this.prmCaption });
+            this.ReportUnit = ReportUnit.TenthsOfAMillimeter;
+            this.SnapGridSize = 31.75f;
+            this.Version = "14.1";
+            this.BeforePrint += new PrintEventHandler(this.rptInventoryQuantity_BeforePrint);
             ((ISupportInitialize) this.xrTable12).EndInit();
             ((ISupportInitialize) this.xrTable1).EndInit();
             ((ISupportInitialize) this.tableItem).EndInit();
@@ -845,21 +845,21 @@ namespace Perfect.Inventory.Report.Report
                 // the heading in upper case.
                 Perfect.ERP.REPORT report = new Perfect.ERP.REPORT();
                 report.Get(id, Perfect.ERP.SYS_OPTION.ReportLanguage);
-                base.Parameters["CompanyName"].Value = report.Title.ToUpper();
+                this.Parameters["CompanyName"].Value = report.Title.ToUpper();
             }
             else
             {
-                base.Parameters["CompanyName"].Value = title.ToUpper();
+                this.Parameters["CompanyName"].Value = title.ToUpper();
             }
-            base.Parameters["Address"].Value = comment;
-            base.Parameters["InfoGSTNo"].Value = MyInfo.Company.ToUpper();
-            base.Parameters["AccountingCompanyName"].Value = MyInfo.Address;
-            base.Parameters["Fax"].Value = MyInfo.Tel;
-            base.Parameters["Tel"].Value = MyInfo.Fax;
+            this.Parameters["Address"].Value = comment;
+            this.Parameters["InfoGSTNo"].Value = MyInfo.Company.ToUpper();
+            this.Parameters["AccountingCompanyName"].Value = MyInfo.Address;
+            this.Parameters["Fax"].Value = MyInfo.Tel;
+            this.Parameters["Tel"].Value = MyInfo.Fax;
             this.xrPictureBox1.Image = MyInfo.Photo;
             // All parameters are set in code, so the preview opens without prompting the user for
             // them.
-            base.RequestParameters = false;
+            this.RequestParameters = false;
         }
 
         private void FormatReport()
