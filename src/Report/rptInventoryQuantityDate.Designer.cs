@@ -45,7 +45,7 @@ namespace Perfect.Inventory.Report.Report
         	this.colQuantity = new DevExpress.XtraReports.UI.XRTableCell();
         	this.colAmount = new DevExpress.XtraReports.UI.XRTableCell();
         	this.colBalance = new DevExpress.XtraReports.UI.XRTableCell();
-        	this.TopMargin = new DevExpress.XtraReports.UI.PageHeaderBand();
+        	this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
         	this.Table_TopMargin = new DevExpress.XtraReports.UI.XRTable();
         	this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
         	this.lbBillNo = new DevExpress.XtraReports.UI.XRTableCell();
@@ -170,7 +170,7 @@ namespace Perfect.Inventory.Report.Report
         	this.xrTC2D.StylePriority.UseTextAlignment = false;
         	resources.ApplyResources(this.xrTC2D, "xrTC2D");
         	this.xrTC2D.Weight = 0.054357960866160834D;
-        	this.xrTC2D.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.aft_row_print);
+        	this.xrTC2D.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrTC2D_BeforePrint);
         	// 
         	// colStockID
         	// 
@@ -259,13 +259,13 @@ namespace Perfect.Inventory.Report.Report
         	resources.ApplyResources(this.colBalance, "colBalance");
         	this.colBalance.Weight = 0.10080769339954133D;
         	// 
-        	// TopMargin
+        	// PageHeader
         	// 
-        	this.TopMargin.Dpi = 254F;
-        	this.TopMargin.Height = 0;
-        	this.TopMargin.Name = "TopMargin";
-        	this.TopMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
-        	resources.ApplyResources(this.TopMargin, "TopMargin");
+        	this.PageHeader.Dpi = 254F;
+        	this.PageHeader.Height = 0;
+        	this.PageHeader.Name = "TopMargin";
+        	this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 254F);
+        	resources.ApplyResources(this.PageHeader, "TopMargin");
         	// 
         	// Table_TopMargin
         	// 
@@ -704,7 +704,7 @@ namespace Perfect.Inventory.Report.Report
         	resources.ApplyResources(xrsummary3, "xrsummary3");
         	this.TableCell120.Summary = xrsummary3;
         	this.TableCell120.Weight = 0.10503926448381201D;
-        	this.TableCell120.SummaryCalculated += new DevExpress.XtraReports.UI.TextFormatEventHandler(this.aft_summaryCalculated);
+        	this.TableCell120.SummaryCalculated += new DevExpress.XtraReports.UI.TextFormatEventHandler(this.TableCell120_SummaryCalculated);
         	// 
         	// TableCell123
         	// 
@@ -721,7 +721,7 @@ namespace Perfect.Inventory.Report.Report
         	resources.ApplyResources(xrsummary4, "xrsummary4");
         	this.TableCell123.Summary = xrsummary4;
         	this.TableCell123.Weight = 0.10080758480257D;
-        	this.TableCell123.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.aft_footerTable_print);
+        	this.TableCell123.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.TableCell123_BeforePrint);
         	// 
         	// ReportHeader
         	// 
@@ -977,7 +977,7 @@ namespace Perfect.Inventory.Report.Report
         	// 
         	this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
 			this.Detail,
-			this.TopMargin,
+			this.PageHeader,
 			this.pageFooter,
 			this.GroupHeader1,
 			this.GroupFooter1,
@@ -1020,7 +1020,7 @@ namespace Perfect.Inventory.Report.Report
         #endregion
         private IContainer components;
         private DetailBand Detail;
-        private PageHeaderBand TopMargin;
+        private PageHeaderBand PageHeader;
         private PageFooterBand pageFooter;
         private DevExpress.XtraReports.Parameters.Parameter prmTitle;
         private DevExpress.XtraReports.Parameters.Parameter prmAddress;

@@ -53,18 +53,18 @@ namespace Perfect.Inventory.Report.Report {
         #region Event
 
         //Footer
-        private void aft_footerTable_print(object sender, System.Drawing.Printing.PrintEventArgs e) {
+        private void TableCell123_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
         }
 
         //Column
-        private void aft_summaryCalculated(object sender, DevExpress.XtraReports.UI.TextFormatEventArgs e) {
+        private void TableCell120_SummaryCalculated(object sender, DevExpress.XtraReports.UI.TextFormatEventArgs e) {
         }
         /// <summary>
         /// Numbers each detail row as it prints. rowNo is not reset per group, so numbering runs on
         /// across warehouse groups; each new render starts it again. The cast to XRLabel holds
         /// because XRTableCell derives from XRLabel.
         /// </summary>
-        private void aft_row_print(object sender, System.Drawing.Printing.PrintEventArgs e) {
+        private void xrTC2D_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
 			rowNo++;
 			((XRLabel)sender).Text = rowNo.ToString();
         }
