@@ -15,7 +15,7 @@ using Perfect.Inventory.Report.Report.DataSet;
 namespace Perfect.Inventory.Report
 {
     /// <summary>
-    /// A10-column A4 report of one warehouse's items from INVENTORY_ORVERLIMIT_REPORT. It is
+    /// A 10-column A4 report of one warehouse's items from INVENTORY_ORVERLIMIT_REPORT. It is
     /// grouped by FIELD9 in ascending order, with FIELD6 to FIELD8 summed per group and for the
     /// whole report.
     /// </summary>
