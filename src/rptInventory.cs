@@ -42,7 +42,7 @@ namespace Perfect.Inventory.Report {
         private XRTable tblTotal;
         private XRTableRow rowTotal;
         private XRTableCell cellTotalCaption;
-        private XRTableCell cellTotalReceived;
+        private XRTableCell cellTotalQtyIn;
         private XRTableCell cellTotalOnHand;
         private ReportFooterBand ReportFooter;
         private XRLabel lblFooter1;
@@ -187,7 +187,7 @@ namespace Perfect.Inventory.Report {
             tblTotal = new DevExpress.XtraReports.UI.XRTable();
             rowTotal = new DevExpress.XtraReports.UI.XRTableRow();
             cellTotalCaption = new DevExpress.XtraReports.UI.XRTableCell();
-            cellTotalReceived = new DevExpress.XtraReports.UI.XRTableCell();
+            cellTotalQtyIn = new DevExpress.XtraReports.UI.XRTableCell();
             cellTotalOut = new DevExpress.XtraReports.UI.XRTableCell();
             cellTotalOnHand = new DevExpress.XtraReports.UI.XRTableCell();
             ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
@@ -554,7 +554,7 @@ namespace Perfect.Inventory.Report {
             // 
             this.rowTotal.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.cellTotalCaption,
-            this.cellTotalReceived,
+            this.cellTotalQtyIn,
             this.cellTotalOut,
             this.cellTotalOnHand});
             this.rowTotal.Name = "cem";
@@ -571,20 +571,20 @@ namespace Perfect.Inventory.Report {
             this.cellTotalCaption.StylePriority.UseTextAlignment = false;
             this.cellTotalCaption.Weight = 0.5932125586346104D;
             // 
-            // cellTotalReceived
+            // cellTotalQtyIn
             // 
-            this.cellTotalReceived.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cellTotalReceived.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.cellTotalQtyIn.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.cellTotalQtyIn.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Inventory.QtyIn")});
-            this.cellTotalReceived.Name = "ceo";
-            this.cellTotalReceived.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
-            this.cellTotalReceived.StylePriority.UseBorders = false;
-            this.cellTotalReceived.StylePriority.UseTextAlignment = false;
+            this.cellTotalQtyIn.Name = "ceo";
+            this.cellTotalQtyIn.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.cellTotalQtyIn.StylePriority.UseBorders = false;
+            this.cellTotalQtyIn.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(xrSummary2, "xrSummary2");
             xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
-            this.cellTotalReceived.Summary = xrSummary2;
-            resources.ApplyResources(this.cellTotalReceived, "ceo");
-            this.cellTotalReceived.Weight = 0.10460251046025104D;
+            this.cellTotalQtyIn.Summary = xrSummary2;
+            resources.ApplyResources(this.cellTotalQtyIn, "ceo");
+            this.cellTotalQtyIn.Weight = 0.10460251046025104D;
             // 
             // cellTotalOut
             // 
